@@ -7,7 +7,7 @@ namespace ENT
     /// </summary>
     class DB
     {
-        MySqlConnection connection = new MySqlConnection("server=db4free.net;port=3306;username=YOUR_DB_USER;password=YOUR_DB_PASSWORD;database=enttesting");
+        MySqlConnection connection = new MySqlConnection(System.Environment.GetEnvironmentVariable("ENT_DB") ?? "server=db4free.net;port=3306;username=YOUR_DB_USER;password=YOUR_DB_PASSWORD;database=enttesting");
 
         public bool OpenConnection()
         {
