@@ -40,9 +40,9 @@ namespace ENT
 
             if (mainWindow.MainPage != null)
             {
-                // FindResource throws if the HoverActiveBlockStyle key is absent from application
-                // resources.
-                mainWindow.MainPage.Style = (Style)Application.Current.FindResource("HoverActiveBlockStyle");
+                // HoverActiveBlockStyle is defined in MainWindow's resources, so it is looked up on
+                // the window.
+                mainWindow.MainPage.Style = (Style)mainWindow.FindResource("HoverActiveBlockStyle");
                 mainWindow.MainPage.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF42A576"));
                 mainWindow.MainPage.FontSize = 25;
                 mainWindow.MainPage.FontFamily = new FontFamily("Bahnschrift SemiLight Condensed");
