@@ -778,7 +778,7 @@ namespace ENT
             }
             else if (SubjectTitle.Text == "АЛГОРИТМИЗАЦИЯ")
             {
-                TotalButtons = "25";
+                TotalButtons = "30";
                 NumberButtons = levelList[subjectIndex].ToString();
             }
             else
