@@ -242,7 +242,7 @@ namespace ENT
                         new TestQuestion
                         {
                             QuestionText = "Егер z = f(x,y), x = t², y = t³ болса, dz/dt қалай есептеледі?",
-                            Answers = new List<string> { "∂f/∂x + ∂f/∂y", "(∂f/∂x)(2t) + (∂f/∂y)(3t²)", "(∂f/∂x)(t²) + (∂f/∂y)(t³)", "2t(∂f/∂x) + 3t²(∂f/∂y)", "∂f/∂t + ∂f/∂x + ∂f/∂y" },
+                            Answers = new List<string> { "∂f/∂x + ∂f/∂y", "(∂f/∂x)(2t) + (∂f/∂y)(3t²)", "(∂f/∂x)(t²) + (∂f/∂y)(t³)", "3t²(∂f/∂x) + 2t(∂f/∂y)", "∂f/∂t + ∂f/∂x + ∂f/∂y" },
                             CorrectAnswerIndex = 1
                         },
                         new TestQuestion
@@ -281,7 +281,7 @@ namespace ENT
                         {
                             QuestionText = "x² + y² ≤ 1 шеңберіндегі ∬(x² + y²)dxdy интегралын полярлық координаттарда жазыңыз",
                             Answers = new List<string> { "∫[0→2π]∫[0→1]r³drdθ", "∫[0→1]∫[0→1]r²drdθ", "∫[0→2π]∫[0→1]r²drdθ", "∫[0→π]∫[0→1]rdrdθ", "∫[0→1]∫[0→1]r³drdθ" },
-                            CorrectAnswerIndex = 2
+                            CorrectAnswerIndex = 0
                         },
                         new TestQuestion
                         {
@@ -377,7 +377,7 @@ namespace ENT
                             // -2, and the other components are 0, so the answer is (0, 0, -2) at
                             // index 0.
                             QuestionText = "\\( \\mathbf{F} = (x^2, y^2, z^2) \\) векторлық өрісінің дивергенциясы қандай?",
-                            Answers = new List<string> { "0", "2x + 2y + 2z", "x + y + z", "2(x + y + z)", "6" },
+                            Answers = new List<string> { "0", "x² + y² + z²", "x + y + z", "2(x + y + z)", "6" },
                             CorrectAnswerIndex = 3
                         },
                         new TestQuestion
@@ -910,7 +910,7 @@ namespace ENT
                         {
                             QuestionText = "Графтың қандай өкілдік әдісі қырылар мен төбелер арасындағы байланысты сандық түрде көрсетеді?",
                             Answers = new List<string> { "Көршілер тізімі", "Ициденттік матрица", "Көршілік матрицасы", "Төбелер жиыны", "Қырылар тізімі" },
-                            CorrectAnswerIndex = 2
+                            CorrectAnswerIndex = 1
                         },
                         new TestQuestion
                         {
