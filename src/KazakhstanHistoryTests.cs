@@ -176,7 +176,7 @@ namespace ENT
                         {
                             QuestionText = "Сактардың өнеріндегі басым стиль:",
                             Answers = new List<string> { "Геометриялық", "Портреттік", "Аң стилі", "Өсімдік стилі", "Космологиялық" },
-                            CorrectAnswerIndex = 0
+                            CorrectAnswerIndex = 2
                         },
                         new TestQuestion
                         {
