@@ -57,7 +57,7 @@ namespace ENT
                         new TestQuestion { QuestionText = "y = -3x + 2 сызықтық функциясының графигі қалай орналасқан?", Answers = new List<string>{"Горизонталь түзу, (2;0) нүктесі арқылы өтеді", "Жоғары қарай еңіс, (0;2) нүктесі арқылы өтеді", "Төменге қарай еңіс, (0;-2) нүктесі арқылы өтеді", "Төменге қарай еңіс, (0;2) нүктесі арқылы өтеді", "Тік түзу, (2;0) нүктесі арқылы өтеді"}, CorrectAnswerIndex = 3 },
                         new TestQuestion { QuestionText = "y = x² - 4x + 3 квадраттық функциясының төбесінің координаталары қандай?", Answers = new List<string>{"(-2; 15)", "(2; -1)", "(4; 3)", "(1; 0)", "(0; 3)"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "Қай функцияның графигі парабола болады?", Answers = new List<string>{"y = 2x² - 5x + 1", "y = 3x - 7", "y = √x", "y = |x|", "y = 1/x"}, CorrectAnswerIndex = 0 },
-                        new TestQuestion { QuestionText = "y = 2x - 5 функциясының графигі қай нүкте арқылы өтпейді?", Answers = new List<string>{"(3; 1)", "(0; -5)", "(2; -1)", "(5; 5)", "(-1; -7)"}, CorrectAnswerIndex = 3 },
+                        new TestQuestion { QuestionText = "y = 2x - 5 функциясының графигі қай нүкте арқылы өтпейді?", Answers = new List<string>{"(3; 1)", "(0; -5)", "(2; -1)", "(5; 6)", "(-1; -7)"}, CorrectAnswerIndex = 3 },
                         new TestQuestion { QuestionText = "y = -x² + 4 функциясының графигі Ox осімен қай нүктелерде қиылысады?", Answers = new List<string>{"(-2; 0) және (2; 0)", "(0; 4)", "(-4; 0) және (4; 0)", "(0; -4) және (0; 4)", "Қиылыспайды"}, CorrectAnswerIndex = 0 }
                     };
                 
@@ -180,9 +180,9 @@ namespace ENT
                     {
                         new TestQuestion { QuestionText = "[2 3; 1 4] матрицасының анықтауышы қандай?", Answers = new List<string>{"2", "3", "5", "7", "11"}, CorrectAnswerIndex = 2 },
                         new TestQuestion { QuestionText = "[1 2; 3 4] және [5 6; 7 8] матрицаларының қосындысы қандай?", Answers = new List<string>{"[5 12; 21 32]", "[6 8; 10 12]", "[5 8; 10 13]", "[6 7; 9 10]", "[4 10; 18 28]"}, CorrectAnswerIndex = 1 },
-                        new TestQuestion { QuestionText = "[1 2; 3 5] матрицасының кері матрицасы қандай?", Answers = new List<string>{"[5 -2; -3 1]", "[-5 2; 3 -1]", "[5 -3; -2 1]", "[-1 2; 3 -5]", "[1 -2; -3 5]"}, CorrectAnswerIndex = 0 },
+                        new TestQuestion { QuestionText = "[1 2; 3 5] матрицасының кері матрицасы қандай?", Answers = new List<string>{"[5 -2; -3 1]", "[-5 2; 3 -1]", "[5 -3; -2 1]", "[-1 2; 3 -5]", "[1 -2; -3 5]"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "[1 2 3; 0 4 5; 0 0 6] матрицасының анықтауышы қандай?", Answers = new List<string>{"6", "12", "24", "36", "48"}, CorrectAnswerIndex = 2 },
-                        new TestQuestion { QuestionText = "Қай матрицаның анықтауышы 0-ге тең болады?", Answers = new List<string>{"[1 0; 0 1]", "[2 3; 4 6]", "[1 2; 3 4]", "[5 0; 0 5]", "[1 1; 1 1]"}, CorrectAnswerIndex = 1 }
+                        new TestQuestion { QuestionText = "Қай матрицаның анықтауышы 0-ге тең болады?", Answers = new List<string>{"[1 0; 0 1]", "[2 3; 4 6]", "[1 2; 3 4]", "[5 0; 0 5]", "[1 1; 0 1]"}, CorrectAnswerIndex = 1 }
                     };
 
                 // AB = (4 - 1, 6 - 2) = (3,4), at index 0. The dot product is 2·4 + 3·(-1) = 5, at
@@ -283,7 +283,7 @@ namespace ENT
                         new TestQuestion { QuestionText = "2 кг массасы бар дене 10 Н күштің әсерінен қозғалса, оның үдеуі қандай?", Answers = new List<string>{"0.2 м/с²", "2 м/с²", "5 м/с²", "10 м/с²", "20 м/с²"}, CorrectAnswerIndex = 2 },
                         new TestQuestion { QuestionText = "Қуаты 100 Вт электр шамды 220 В желіге қосқандағы ток күші қандай?", Answers = new List<string>{"0.22 А", "0.45 А", "2.2 А", "4.5 А", "22 А"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "Жер бетінен тік жоғары лақтырылған тас 20 м/с бастапқы жылдамдықпен қозғалды. Оның максималды көтерілу биіктігі қандай? (g=10 м/с²)", Answers = new List<string>{"10 м", "20 м", "30 м", "40 м", "50 м"}, CorrectAnswerIndex = 1 },
-                        new TestQuestion { QuestionText = "Оптикалық тығыздығы 1.5 ортадан ауаға шыққан жарық сәулесінің сыну бұрышы 30° болса, түсу бұрышы қандай? (nауа=1)", Answers = new List<string>{"15°", "30°", "45°", "60°", "90°"}, CorrectAnswerIndex = 2 }
+                        new TestQuestion { QuestionText = "Оптикалық тығыздығы 1.5 ортадан ауаға шыққан жарық сәулесінің сыну бұрышы 30° болса, түсу бұрышы қандай? (nауа=1)", Answers = new List<string>{"15°", "30°", "≈19.5°", "60°", "90°"}, CorrectAnswerIndex = 2 }
                     };
 
                 // Profit is 100Q - 0.5Q² - 50 - 10Q. Its derivative 90 - Q is zero at Q = 90, at
@@ -307,7 +307,7 @@ namespace ENT
                     {
                         new TestQuestion { QuestionText = "|3x - 2| = 7 теңдеуінің шешімдерінің қосындысы қандай?", Answers = new List<string>{"-2/3", "4/3", "2", "4", "6"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "|2x + 1| < 5 теңсіздігінің шешімі қандай аралық?", Answers = new List<string>{"x < -3", "x > 2", "-3 < x < 2", "x < -3 немесе x > 2", "Барлық нақты сандар"}, CorrectAnswerIndex = 2 },
-                        new TestQuestion { QuestionText = "|x - 3| + |x + 2| = 7 теңдеуінің шешімдерінің саны қанша?", Answers = new List<string>{"0", "1", "2", "3", "4"}, CorrectAnswerIndex = 1 },
+                        new TestQuestion { QuestionText = "|x - 3| + |x + 2| = 7 теңдеуінің шешімдерінің саны қанша?", Answers = new List<string>{"0", "1", "2", "3", "4"}, CorrectAnswerIndex = 2 },
                         new TestQuestion { QuestionText = "Қай теңсіздік |x - 5| ≥ 3 теңсіздігіне тең?", Answers = new List<string>{"2 ≤ x ≤ 8", "x ≤ 2 немесе x ≥ 8", "x ≤ -2 немесе x ≥ 8", "-8 ≤ x ≤ 2", "x ≥ 2"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "||x + 1| - 2| = 1 теңдеуінің барлық шешімдерінің қосындысы қандай?", Answers = new List<string>{"-4", "-2", "0", "2", "4"}, CorrectAnswerIndex = 0 }
                     };
@@ -329,7 +329,7 @@ namespace ENT
                 case "25":
                     return new List<TestQuestion>
                     {
-                        new TestQuestion { QuestionText = "Q(x,y) = 2x² + 4xy + 5y² квадраттық формасының матрицасы қалай жазылады?", Answers = new List<string>{"[2 4; 4 5]", "[2 2; 2 5]", "[2 4; 0 5]", "[2 0; 4 5]", "[2 1; 1 5]"}, CorrectAnswerIndex = 0 },
+                        new TestQuestion { QuestionText = "Q(x,y) = 2x² + 4xy + 5y² квадраттық формасының матрицасы қалай жазылады?", Answers = new List<string>{"[2 4; 4 5]", "[2 2; 2 5]", "[2 4; 0 5]", "[2 0; 4 5]", "[2 1; 1 5]"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "x² + 4xy + 4y² квадраттық формасы қандай анықталған?", Answers = new List<string>{"Оң анықталған", "Теріс анықталған", "Анықталмаған", "Оң жартылай анықталған", "Теріс жартылай анықталған"}, CorrectAnswerIndex = 3 },
                         new TestQuestion { QuestionText = "Қай квадраттық форма канондық түрде берілген?", Answers = new List<string>{"x² + 2xy + y²", "2x² + 3xy + y²", "3x² - 2y²", "x² + 4xy + 3y²", "xy + y²"}, CorrectAnswerIndex = 2 },
                         new TestQuestion { QuestionText = "Q(x,y,z) = x² + y² - z² квадраттық формасы қандай анықталған?", Answers = new List<string>{"Оң анықталған", "Теріс анықталған", "Анықталмаған", "Оң жартылай анықталған", "Теріс жартылай анықталған"}, CorrectAnswerIndex = 2 },
@@ -382,7 +382,7 @@ namespace ENT
                 case "29":
                     return new List<TestQuestion>
                     {
-                        new TestQuestion { QuestionText = "5, 7, 7, 8, 10 деректер жиынының дисперсиясы қандай?", Answers = new List<string>{"1.6", "2.0", "2.4", "2.8", "3.2"}, CorrectAnswerIndex = 3 },
+                        new TestQuestion { QuestionText = "5, 7, 7, 8, 10 деректер жиынының дисперсиясы қандай?", Answers = new List<string>{"1.6", "2.0", "2.4", "2.64", "3.2"}, CorrectAnswerIndex = 3 },
                         new TestQuestion { QuestionText = "Дисперсиясы 16 болатын деректер жиынының стандартты ауытқуы қандай?", Answers = new List<string>{"2", "4", "8", "16", "256"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "Қай деректер жиынының дисперсиясы ең үлкен болады?", Answers = new List<string>{"10, 10, 10, 10", "8, 9, 10, 11", "5, 10, 15, 20", "0, 10, 20, 30", "1, 5, 10, 14"}, CorrectAnswerIndex = 3 },
                         new TestQuestion { QuestionText = "Егер барлық деректерге 5 қосылса, дисперсия қалай өзгереді?", Answers = new List<string>{"25-ке артады", "5-ке артады", "Өзгермейді", "5-ке азаяды", "25-ке азаяды"}, CorrectAnswerIndex = 2 },
