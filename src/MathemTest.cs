@@ -61,7 +61,7 @@ namespace ENT
                         new TestQuestion { QuestionText = "3, 7, 11, ... прогрессиясының алғашқы 10 мүшесінің қосындысы қанша?", Answers = new List<string>{"210", "220", "230", "240", "250"}, CorrectAnswerIndex = 0 },
                         new TestQuestion { QuestionText = "Арифметикалық прогрессияның a₅=14, a₁₀=29 болса, айырымы d қандай?", Answers = new List<string>{"2", "3", "4", "5", "6"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "Қайсысы арифметикалық прогрессия болады?", Answers = new List<string>{"2, 4, 8, 16, ...", "3, 6, 12, 24, ...", "5, 10, 15, 20, ...", "1, 4, 9, 16, ...", "1, 1, 2, 3, 5, ..."}, CorrectAnswerIndex = 2 },
-                        new TestQuestion { QuestionText = "Арифметикалық прогрессияның a₇=20, a₁₉=56 болса, a₁ қандай?", Answers = new List<string>{"2", "4", "6", "8", "10"}, CorrectAnswerIndex = 3 },
+                        new TestQuestion { QuestionText = "Арифметикалық прогрессияның a₇=20, a₁₉=56 болса, a₁ қандай?", Answers = new List<string>{"2", "4", "6", "8", "10"}, CorrectAnswerIndex = 0 },
                         new TestQuestion { QuestionText = "Алғашқы 15 тақ натурал санның қосындысы қанша?", Answers = new List<string>{"120", "150", "180", "210", "225"}, CorrectAnswerIndex = 4 }
                     };
                 // In the first question, b₄ = 5·2³ = 40, which is index 2. From b₄ = 40 and b₇ =
@@ -81,11 +81,11 @@ namespace ENT
                     return new List<TestQuestion>
                     {
                         new TestQuestion { QuestionText = "log₃27 мәні қандай?", Answers = new List<string>{"2", "3", "4", "5", "6"}, CorrectAnswerIndex = 1 },
-                        new TestQuestion { QuestionText = "log₂5 + log₂8 өрнегінің мәні:", Answers = new List<string>{"log₂13", "log₂40", "5", "6", "40"}, CorrectAnswerIndex = 2 },
+                        new TestQuestion { QuestionText = "log₂5 + log₂8 өрнегінің мәні:", Answers = new List<string>{"log₂13", "log₂40", "5", "6", "40"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "log₅√125 мәні:", Answers = new List<string>{"1/2", "3/2", "5/2", "1", "2"}, CorrectAnswerIndex = 1 },
-                        new TestQuestion { QuestionText = "Қай теңдеудің шешімі x=2?", Answers = new List<string>{"log₃(x+1) = 1", "log₂(x-1) = 1", "log₅(2x) = 1", "log₄x = 2", "lgx = 1"}, CorrectAnswerIndex = 1 },
+                        new TestQuestion { QuestionText = "Қай теңдеудің шешімі x=2?", Answers = new List<string>{"log₃(x+1) = 1", "log₂(x-1) = 1", "log₅(2x) = 1", "log₄x = 2", "lgx = 1"}, CorrectAnswerIndex = 0 },
                         new TestQuestion { QuestionText = "log₃4 ≈ 1.26186 болса, log₃0.25 мәні:", Answers = new List<string>{"-1.26186", "0.63093", "-0.63093", "2.52372", "-2.52372"}, CorrectAnswerIndex = 0 },
-                        new TestQuestion { QuestionText = "log₂(x²-4) = 3 теңдеуінің оң шешімі:", Answers = new List<string>{"2", "3", "4", "5", "6"}, CorrectAnswerIndex = 4 }
+                        new TestQuestion { QuestionText = "log₂(x²-4) = 3 теңдеуінің оң шешімі:", Answers = new List<string>{"2", "3", "4", "5", "2√3"}, CorrectAnswerIndex = 4 }
                     };
                 // If cosα = 0.6, then sinα = √(1 - 0.36) = 0.8, which is index 2. The answers are
                 // stored as display strings, so symbols like √ and ° must stay in strings the UI
@@ -107,7 +107,7 @@ namespace ENT
                     return new List<TestQuestion>
                     {
                         new TestQuestion { QuestionText = "sinx = 1/2 теңдеуінің шешімі:", Answers = new List<string>{"x = π/6 + 2πn", "x = (-1)ⁿπ/6 + πn", "x = ±π/6 + 2πn", "x = π/3 + 2πn", "x = (-1)ⁿπ/3 + πn"}, CorrectAnswerIndex = 1 },
-                        new TestQuestion { QuestionText = "2cos²x - cosx = 0 теңдеуінің [0;2π] аралығындағы шешімдер саны:", Answers = new List<string>{"2", "3", "4", "5", "6"}, CorrectAnswerIndex = 1 },
+                        new TestQuestion { QuestionText = "2cos²x - cosx = 0 теңдеуінің [0;2π] аралығындағы шешімдер саны:", Answers = new List<string>{"2", "3", "4", "5", "6"}, CorrectAnswerIndex = 2 },
                         new TestQuestion { QuestionText = "tgx = √3 теңдеуінің ең кіші оң шешімі:", Answers = new List<string>{"π/6", "π/4", "π/3", "π/2", "2π/3"}, CorrectAnswerIndex = 2 },
                         new TestQuestion { QuestionText = "sinx + cosx = 0 теңдеуінің шешімі:", Answers = new List<string>{"x = -π/4 + πn", "x = π/4 + 2πn", "x = ±π/4 + πn", "x = -π/4 + 2πn", "x = π/4 + πn"}, CorrectAnswerIndex = 0 },
                         new TestQuestion { QuestionText = "3sin²x + 7sinx + 2 = 0 теңдеуінің шешімі:", Answers = new List<string>{"x = (-1)ⁿarcsin(1/3) + πn", "x = ±arccos(-2) + 2πn", "x = (-1)ⁿ+1π/6 + πn", "x = arctg(-2) + πn", "шешімі жоқ"}, CorrectAnswerIndex = 2 },
@@ -116,7 +116,7 @@ namespace ENT
                 case "8": // Функциялар
                     return new List<TestQuestion>
                     {
-                        new TestQuestion { QuestionText = "y = (x-2)² + 3 функциясының графигі қалай алынады?", Answers = new List<string>{"y = x² графигін Ох бойымен 2-ге, Оу бойымен 3-ке жылжыту", "y = x² графигін Ох бойымен -2-ге, Оу бойымен 3-ке жылжыту", "y = x² графигін Ох бойымен 3-ке, Оу бойымен 2-ге жылжыту", "y = x² графигін 2 есе созу", "y = x² графигін 3 есе сығу"}, CorrectAnswerIndex = 1 },
+                        new TestQuestion { QuestionText = "y = (x-2)² + 3 функциясының графигі қалай алынады?", Answers = new List<string>{"y = x² графигін Ох бойымен 2-ге, Оу бойымен 3-ке жылжыту", "y = x² графигін Ох бойымен -2-ге, Оу бойымен 3-ке жылжыту", "y = x² графигін Ох бойымен 3-ке, Оу бойымен 2-ге жылжыту", "y = x² графигін 2 есе созу", "y = x² графигін 3 есе сығу"}, CorrectAnswerIndex = 0 },
                         new TestQuestion { QuestionText = "Қай функция тақ функция болады?", Answers = new List<string>{"y = x²", "y = cosx", "y = x³", "y = eˣ", "y = |x|"}, CorrectAnswerIndex = 2 },
                         new TestQuestion { QuestionText = "y = 1/x функциясының анықталу облысы:", Answers = new List<string>{"x ∈ R", "x > 0", "x ≠ 0", "x ≥ 0", "x ∈ [-1, 1]"}, CorrectAnswerIndex = 2 },
                         new TestQuestion { QuestionText = "y = 2ˣ функциясына кері функция:", Answers = new List<string>{"y = x²", "y = log₂x", "y = -2ˣ", "y = √x", "y = lnx"}, CorrectAnswerIndex = 1 },
@@ -152,10 +152,10 @@ namespace ENT
                     {
                         new TestQuestion { QuestionText = "|2x - 5| = 3 теңдеуінің шешімдері:", Answers = new List<string>{"x = 1", "x = 4", "x = 1 және x = 4", "x = -1 және x = 4", "шешімі жоқ"}, CorrectAnswerIndex = 2 },
                         new TestQuestion { QuestionText = "|3x + 1| < 5 теңсіздігінің шешімі:", Answers = new List<string>{"x < -2", "x > 4/3", "-2 < x < 4/3", "x < -2 немесе x > 4/3", "барлық нақты сандар"}, CorrectAnswerIndex = 2 },
-                        new TestQuestion { QuestionText = "||x - 2| - 1| = 1 теңдеуінің шешімдер саны:", Answers = new List<string>{"1", "2", "3", "4", "шексіз көп"}, CorrectAnswerIndex = 3 },
+                        new TestQuestion { QuestionText = "||x - 2| - 1| = 1 теңдеуінің шешімдер саны:", Answers = new List<string>{"1", "2", "3", "4", "шексіз көп"}, CorrectAnswerIndex = 2 },
                         new TestQuestion { QuestionText = "|x + 3| > |x - 1| теңсіздігінің шешімі:", Answers = new List<string>{"x > -1", "x < -1", "x > 1", "x < 1", "барлық нақты сандар"}, CorrectAnswerIndex = 0 },
                         new TestQuestion { QuestionText = "|x² - 5x| = 6 теңдеуінің нақты шешімдер саны:", Answers = new List<string>{"2", "3", "4", "5", "6"}, CorrectAnswerIndex = 2 },
-                        new TestQuestion { QuestionText = "|2x - 1| ≤ |x + 3| теңсіздігінің ең кіші бүтін шешімі:", Answers = new List<string>{"-3", "-2", "-1", "0", "1"}, CorrectAnswerIndex = 1 }
+                        new TestQuestion { QuestionText = "|2x - 1| ≤ |x + 3| теңсіздігінің ең кіші бүтін шешімі:", Answers = new List<string>{"-3", "-2", "-1", "0", "1"}, CorrectAnswerIndex = 3 }
                     };
                 // The distance from (2,3) to (5,7) is √(9 + 16) = 5, which is index 2. The
                 // midpoint of (1,4) and (5,8) is (3,6), which is index 1.
@@ -260,7 +260,7 @@ namespace ENT
                         new TestQuestion { QuestionText = "∫(3x² + 2x)dx =", Answers = new List<string>{"x³ + x² + C", "3x³/3 + 2x²/2 + C", "3x³ + x² + C", "x³ + x² + 5 + C", "x³/3 + x² + C"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "∫cos(3x)dx =", Answers = new List<string>{"sin(3x) + C", "sin(3x)/3 + C", "3sin(3x) + C", "-sin(3x) + C", "-sin(3x)/3 + C"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "∫[0,2](x + 1)dx =", Answers = new List<string>{"2", "3", "4", "5", "6"}, CorrectAnswerIndex = 2 },
-                        new TestQuestion { QuestionText = "x осі және y = 4 - x² қисығы арасында жатқан, x ∈ [-2, 2] аралығындағы фигураның ауданы:", Answers = new List<string>{"8/3", "16/3", "8", "16", "32/3"}, CorrectAnswerIndex = 3 },
+                        new TestQuestion { QuestionText = "x осі және y = 4 - x² қисығы арасында жатқан, x ∈ [-2, 2] аралығындағы фигураның ауданы:", Answers = new List<string>{"8/3", "16/3", "8", "16", "32/3"}, CorrectAnswerIndex = 4 },
                         new TestQuestion { QuestionText = "Бөліктеп интегралдау формуласы:", Answers = new List<string>{"∫u·v dx = u·∫v dx - ∫u'·(∫v dx) dx", "∫u(x)·v'(x)dx = u(x)·v(x) - ∫u'(x)·v(x)dx", "∫u(x)·v'(x)dx = ∫u'(x)·v(x)dx", "∫u(x)·v'(x)dx = u(x)·v(x) + ∫u'(x)·v(x)dx", "∫u'(x)·v(x)dx = u(x)·v(x) - ∫u(x)·v'(x)dx"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "∫x·ln(x)dx интегралын есептеу үшін қандай әдіс қолданылады?", Answers = new List<string>{"Тікелей интегралдау", "Ауыстыру әдісі", "Бөліктеп интегралдау", "Бөлшектерге жіктеу", "Жуықтап есептеу"}, CorrectAnswerIndex = 2 }
                     };
@@ -272,7 +272,7 @@ namespace ENT
                         new TestQuestion { QuestionText = "(2+3i)(1+i) =", Answers = new List<string>{"2+3i", "-1+5i", "2+5i", "5+i", "5+5i"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "|2-2i| =", Answers = new List<string>{"2", "2√2", "4", "√8", "8"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "z = -1 + i санының аргументі:", Answers = new List<string>{"π/4", "3π/4", "-π/4", "-3π/4", "5π/4"}, CorrectAnswerIndex = 1 },
-                        new TestQuestion { QuestionText = "(cos(π/6) + i·sin(π/6))⁶ =", Answers = new List<string>{"1", "-1", "i", "-i", "0"}, CorrectAnswerIndex = 0 },
+                        new TestQuestion { QuestionText = "(cos(π/6) + i·sin(π/6))⁶ =", Answers = new List<string>{"1", "-1", "i", "-i", "0"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "z = 4(cos(π/4) + i·sin(π/4)) санының триганометриялық түрден алгебралық түрге көшіргендегі жазылуы:", Answers = new List<string>{"4+4i", "2√2+2√2i", "2+2i", "4√2", "2√2"}, CorrectAnswerIndex = 1 }
                     };
                 // Matrices are written as nested bracket text, with rows listed first. The
@@ -283,9 +283,9 @@ namespace ENT
                         new TestQuestion { QuestionText = "A = [[2, 3], [4, 1]] және B = [[5, 0], [2, 3]] болса, A + B =", Answers = new List<string>{"[[7, 3], [6, 4]]", "[[10, 0], [8, 3]]", "[[7, 0], [6, 3]]", "[[10, 3], [8, 4]]", "[[3, 3], [2, 2]]"}, CorrectAnswerIndex = 0 },
                         new TestQuestion { QuestionText = "A = [[1, 2], [3, 4]] және B = [[0, 1], [2, 3]] болса, A · B =", Answers = new List<string>{"[[1, 3], [3, 7]]", "[[4, 7], [8, 15]]", "[[1, 2], [3, 4]]", "[[0, 1], [2, 3]]", "[[3, 4], [9, 16]]"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "A = [[2, 1], [5, 3]] матрицасының анықтауышы:", Answers = new List<string>{"1", "2", "3", "4", "5"}, CorrectAnswerIndex = 0 },
-                        new TestQuestion { QuestionText = "A = [[1, 2, 0], [3, 4, 1], [2, 0, 1]] матрицасының анықтауышы:", Answers = new List<string>{"-6", "-2", "0", "2", "6"}, CorrectAnswerIndex = 0 },
+                        new TestQuestion { QuestionText = "A = [[1, 2, 0], [3, 4, 1], [2, 0, 1]] матрицасының анықтауышы:", Answers = new List<string>{"-6", "-2", "0", "2", "6"}, CorrectAnswerIndex = 3 },
                         new TestQuestion { QuestionText = "A = [[1, 2], [3, 4]] матрицасына кері матрица:", Answers = new List<string>{"[[-2, 1], [1.5, -0.5]]", "[[4, -2], [-3, 1]]", "[[-4, 2], [3, -1]]", "[[1, -2], [-3, 4]]", "[[4, 2], [3, 1]]"}, CorrectAnswerIndex = 0 },
-                        new TestQuestion { QuestionText = "Крамер әдісі бойынша 2x + 3y = 7, 4x + 5y = 13 теңдеулер жүйесінің шешімі:", Answers = new List<string>{"x = 1, y = 1", "x = 2, y = 1", "x = 1, y = 2", "x = 2, y = 2", "x = 3, y = 1"}, CorrectAnswerIndex = 2 }
+                        new TestQuestion { QuestionText = "Крамер әдісі бойынша 2x + 3y = 7, 4x + 5y = 13 теңдеулер жүйесінің шешімі:", Answers = new List<string>{"x = 1, y = 1", "x = 2, y = 1", "x = 1, y = 2", "x = 2, y = 2", "x = 3, y = 1"}, CorrectAnswerIndex = 1 }
                     };
                 case "23": // Диофанттық теңдеулер
                     return new List<TestQuestion>
@@ -294,7 +294,7 @@ namespace ENT
                         new TestQuestion { QuestionText = "5x + 7y = 1 теңдеуінің жалпы шешімі:", Answers = new List<string>{"x = 3 + 7t, y = -2 - 5t", "x = -4 + 7t, y = 3 - 5t", "x = 1 + 7t, y = -1 - 5t", "x = 7 + 5t, y = -5 - 7t", "x = 3 + 5t, y = -2 - 7t"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "x² - 3y² = 1 теңдеуінің минималды натурал шешімі:", Answers = new List<string>{"(1,0)", "(2,1)", "(3,2)", "(4,3)", "(5,4)"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "Қандай диофант теңдеуінің шешімі жоқ?", Answers = new List<string>{"2x + 4y = 6", "3x + 9y = 15", "4x + 6y = 9", "5x + 10y = 20", "6x + 8y = 10"}, CorrectAnswerIndex = 2 },
-                        new TestQuestion { QuestionText = "x + y + z = 10 теңдеуінің теріс емес бүтін шешімдер саны:", Answers = new List<string>{"36", "45", "55", "66", "78"}, CorrectAnswerIndex = 2 },
+                        new TestQuestion { QuestionText = "x + y + z = 10 теңдеуінің теріс емес бүтін шешімдер саны:", Answers = new List<string>{"36", "45", "55", "66", "78"}, CorrectAnswerIndex = 3 },
                         new TestQuestion { QuestionText = "x² + y² = 25 теңдеуінің бүтін шешімдер саны:", Answers = new List<string>{"4", "8", "12", "16", "20"}, CorrectAnswerIndex = 2 }
                     };
                 // This topic and the ones from 25 to 30 hold five questions each. Removing one
@@ -340,7 +340,7 @@ namespace ENT
                 case "28": // Иррационал теңдеулер
                     return new List<TestQuestion>
                     {
-                        new TestQuestion { QuestionText = "√(x + 2) = x теңдеуінің шешімі қандай?", Answers = new List<string>{"1", "2", "3", "4", "Жауабы жоқ"}, CorrectAnswerIndex = 0 },
+                        new TestQuestion { QuestionText = "√(x + 2) = x теңдеуінің шешімі қандай?", Answers = new List<string>{"1", "2", "3", "4", "Жауабы жоқ"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "√(x - 1) = √(3x + 5) теңдеуін шешу үшін не істейміз?", Answers = new List<string>{"x = x", "Екі жақты квадраттаймыз", "Бөлеміз", "Түбірді алып тастаймыз", "Бөлек шешім іздейміз"}, CorrectAnswerIndex = 1 },
                         new TestQuestion { QuestionText = "√(x - 2) = -3 теңдеуінің шешімі бар ма?", Answers = new List<string>{"Бар", "x = 7", "x = -1", "x = 11", "Жоқ"}, CorrectAnswerIndex = 4 },
                         new TestQuestion { QuestionText = "Теңдеудің дұрыс шешімін алу үшін не жасау керек?", Answers = new List<string>{"Екі жақты бөлу", "Тек оң жақты квадраттау", "Нәтижені екі еселеу", "Шешімді бастапқы теңдеуге қою", "Тек ОДЗ табу"}, CorrectAnswerIndex = 3 },
@@ -349,7 +349,7 @@ namespace ENT
                 case "29": // Шектер және үзіліссіздік
                     return new List<TestQuestion>
                     {
-                        new TestQuestion { QuestionText = "limₓ→2 (x² + 3x) мәні қандай?", Answers = new List<string>{"10", "12", "8", "6", "16"}, CorrectAnswerIndex = 1 },
+                        new TestQuestion { QuestionText = "limₓ→2 (x² + 3x) мәні қандай?", Answers = new List<string>{"10", "12", "8", "6", "16"}, CorrectAnswerIndex = 0 },
                         new TestQuestion { QuestionText = "limₓ→3 (x² - 9)/(x - 3) мәні қандай?", Answers = new List<string>{"0", "3", "6", "9", "∞"}, CorrectAnswerIndex = 2 },
                         new TestQuestion { QuestionText = "Қай жағдайда Лопиталь ережесін қолдануға болады?", Answers = new List<string>{"lim f(x) = 0", "lim f(x) = ∞", "Түрі 0/0 немесе ∞/∞ болғанда", "Тек бөлшек функцияларда", "Егер x → ∞ болса"}, CorrectAnswerIndex = 2 },
                         new TestQuestion { QuestionText = "limₓ→0 (sin(x)/x) мәні неге тең?", Answers = new List<string>{"0", "∞", "1", "–1", "Жоқ"}, CorrectAnswerIndex = 2 },
