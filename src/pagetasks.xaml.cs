@@ -368,11 +368,54 @@ namespace ENT
 
             List<ColoredButton> buttons = ButtonsPanel.Children.OfType<ColoredButton>().ToList();
 
+            List<TestQuestion> testQuestions = null;
+
+            if (SubjectTitle.Text == "МАТЕМАТИКА САУАТТЫЛЫҒЫ")
+            {
+                testQuestions = MathLiteracyTests.GetTest(currentTopicKey);
+            }
+            else if (SubjectTitle.Text == "ОҚУ САУАТТЫЛЫҒЫ")
+            {
+                testQuestions = ReadingLiteracyTests.GetTest(currentTopicKey);
+            }
+            else if (SubjectTitle.Text == "ҚАЗАҚСТАН ТАРИХЫ")
+            {
+                testQuestions = KazakhstanHistoryTests.GetTest(currentTopicKey);
+            }
+            else if (SubjectTitle.Text == "ИНФОРМАТИКА")
+            {
+                testQuestions = InformaticsTests.GetTest(currentTopicKey);
+            }
+            else if (SubjectTitle.Text == "МАТЕМАТИКА")
+            {
+                testQuestions = MathemTest.GetTest(currentTopicKey);
+            }
+            else if (SubjectTitle.Text == "ҚАЗАҚ ТІЛІ")
+            {
+                testQuestions = QazaqTiliTests.GetTest(currentTopicKey);
+            }
+            else if (SubjectTitle.Text == "АҒЫЛШЫН ТІЛІ")
+            {
+                testQuestions = EnglishGrammarTests.GetTest(currentTopicKey);
+            }
+            else if (SubjectTitle.Text == "ЖОҒАРҒЫ МАТЕМАТИКА")
+            {
+                testQuestions = HigherMathTests.GetTest(currentTopicKey);
+            }
+            else if (SubjectTitle.Text == "АЛГОРИТМИЗАЦИЯ")
+            {
+                testQuestions = AlgorithmizationTests.GetTest(currentTopicKey);
+            }
+
+            // The lesson advances only when every question has its correct answer checked; a
+            // lesson with no test advances on any click.
+            bool passed = testQuestions == null || Enumerable.Range(0, testQuestions.Count).All(i => TestQuestionsPanel.Children.OfType<RadioButton>().Any(rb => (int)((dynamic)rb.Tag).QuestionIndex == i && rb.IsChecked == true && (int)((dynamic)rb.Tag).AnswerIndex == testQuestions[i].CorrectAnswerIndex));
+
             foreach (var button in buttons)
             {
                 // Only the orange button, which is the current lesson, advances the level;
                 // submitting the quiz of a green lesson again changes nothing in the database.
-                if (button.StyleType == ColoredButton.ButtonStyleType.Orange && button.TopLabel == currentTopLabel)
+                if (passed && button.StyleType == ColoredButton.ButtonStyleType.Orange && button.TopLabel == currentTopLabel)
                 {
                     string subjectTitle = SubjectTitle.Text;
                     int subjectIndex = quantitySubjects.IndexOf(subjectTitle);
@@ -384,8 +427,8 @@ namespace ENT
                         // green.
                         if (levelList[subjectIndex] < Convert.ToInt32(TotalButtons) + 1)
                         {
-                            // Level is raised before the answers below are graded, so the lesson
-                            // counts as passed on this click whatever answers were chosen.
+                            // Level is raised only when every answer was found correct above,
+                            // so the lesson counts as passed on this click.
                             levelList[subjectIndex]++;
 
                             // Levels are stored as one comma-separated string in subject order,
@@ -430,45 +473,6 @@ namespace ENT
                         GenerateButtons_Load();
                     }
                 }
-            }
-
-            List<TestQuestion> testQuestions = null;
-
-            if (SubjectTitle.Text == "МАТЕМАТИКА САУАТТЫЛЫҒЫ")
-            {
-                testQuestions = MathLiteracyTests.GetTest(currentTopicKey);
-            }
-            else if (SubjectTitle.Text == "ОҚУ САУАТТЫЛЫҒЫ")
-            {
-                testQuestions = ReadingLiteracyTests.GetTest(currentTopicKey);
-            }
-            else if (SubjectTitle.Text == "ҚАЗАҚСТАН ТАРИХЫ")
-            {
-                testQuestions = KazakhstanHistoryTests.GetTest(currentTopicKey);
-            }
-            else if (SubjectTitle.Text == "ИНФОРМАТИКА")
-            {
-                testQuestions = InformaticsTests.GetTest(currentTopicKey);
-            }
-            else if (SubjectTitle.Text == "МАТЕМАТИКА")
-            {
-                testQuestions = MathemTest.GetTest(currentTopicKey);
-            }
-            else if (SubjectTitle.Text == "ҚАЗАҚ ТІЛІ")
-            {
-                testQuestions = QazaqTiliTests.GetTest(currentTopicKey);
-            }
-            else if (SubjectTitle.Text == "АҒЫЛШЫН ТІЛІ")
-            {
-                testQuestions = EnglishGrammarTests.GetTest(currentTopicKey);
-            }
-            else if (SubjectTitle.Text == "ЖОҒАРҒЫ МАТЕМАТИКА")
-            {
-                testQuestions = HigherMathTests.GetTest(currentTopicKey);
-            }
-            else if (SubjectTitle.Text == "АЛГОРИТМИЗАЦИЯ")
-            {
-                testQuestions = AlgorithmizationTests.GetTest(currentTopicKey);
             }
 
             // Only a null test is handled here; an empty test passes the answered check with no
