@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Xunit;
 
 namespace ENT.Tests
@@ -39,6 +40,19 @@ namespace ENT.Tests
                     Assert.True(question.CorrectAnswerIndex >= 0 && question.CorrectAnswerIndex < question.Answers.Count, $"{subject} {i}: {question.QuestionText}");
                 }
             }
+        }
+
+        // Questions whose key once graded the right answer wrong: the key must point at it.
+        [Theory]
+        [InlineData("МАТЕМАТИКА", "3", "Арифметикалық прогрессияның a₇=20", "2")]
+        [InlineData("МАТЕМАТИКА САУАТТЫЛЫҒЫ", "13", "[1 2; 3 5]", "[-5 2; 3 -1]")]
+        [InlineData("ЖОҒАРҒЫ МАТЕМАТИКА", "7", "x² + y² ≤ 1", "∫[0→2π]∫[0→1]r³drdθ")]
+        [InlineData("ҚАЗАҚСТАН ТАРИХЫ", "4", "Сактардың өнеріндегі", "Аң стилі")]
+        public void KeyPointsAtTheRightAnswer(string subject, string topic, string questionStart, string answer)
+        {
+            var getTest = (Func<string, List<TestQuestion>>)Subjects.First(row => (string)row[0] == subject)[1];
+            TestQuestion question = getTest(topic).Single(q => q.QuestionText.StartsWith(questionStart));
+            Assert.Equal(answer, question.Answers[question.CorrectAnswerIndex]);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Xunit;
 
 namespace ENT.Tests
@@ -18,7 +19,10 @@ namespace ENT.Tests
             };
             foreach (var pair in services)
             {
-                Assert.NotEmpty(pair.Value.LoadUniversities(pair.Key));
+                var universities = pair.Value.LoadUniversities(pair.Key);
+                Assert.NotEmpty(universities);
+                // A code names one university, so no two in a level share it.
+                Assert.Equal(universities.Count, universities.Select(u => u.Code).Distinct().Count());
             }
         }
     }
