@@ -74,8 +74,8 @@ namespace ENT
             double newH = e.NewSize.Height;
 
             // 1. Қатынастарды есептеу
-            double widthByW = newW / AspectRatio;  // W-ке сәйкес біркелкі H
-            // The name aside, this is the width that matches the new height at 16:9, for example
+            double heightByW = newW / AspectRatio;  // W-ке сәйкес біркелкі H
+            // This is the width that matches the new height at 16:9, for example
             // 720 * 1.777… = 1280.
             double widthByH = newH * AspectRatio;  // H-қa сәйкес біркелкі W
 
@@ -88,7 +88,7 @@ namespace ENT
             else
             {
                 // Ені көбірек өзгерді -> Биікті соған қарай сызықты штәмпелілеу
-                this.Height = widthByW;
+                this.Height = heightByW;
             }
 
             // Not reset inside a finally block, so an exception while setting the size would leave
@@ -185,10 +185,10 @@ namespace ENT
                     {
                         // A new page instance is made on each click, so page state does not carry
                         // over between visits.
-                        Page path = Activator.CreateInstance(pageType) as Page;
-                        if (path != null)
+                        Page page = Activator.CreateInstance(pageType) as Page;
+                        if (page != null)
                         {
-                            MyFrame.NavigationService.Navigate(path);
+                            MyFrame.NavigationService.Navigate(page);
                         }
                     }
                 }
