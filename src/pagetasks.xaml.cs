@@ -15,12 +15,12 @@ namespace ENT
     {
         private DB db;
         private string login = DataStore.Username;
-        private List<string> quantitySubjects = new List<string>();
+        private List<string> learnerSubjects = new List<string>();
         private List<Subject> subjects = new List<Subject>();
         private int currentSubjectIndex;
         private List<int> levelList = new List<int>();
         private string TotalButtons;
-        private string NumberButtons;
+        private string CurrentButtonNumber;
         private string currentTopicKey;
 
         public PageTasks()
@@ -30,23 +30,23 @@ namespace ENT
 
             // Subjects are added in this fixed order, not the order stored for the learner, so
             // Up/Down navigation order can differ from the index used for progress lists.
-            if (quantitySubjects.Contains("МАТЕМАТИКА САУАТТЫЛЫҒЫ"))
+            if (learnerSubjects.Contains("МАТЕМАТИКА САУАТТЫЛЫҒЫ"))
                 subjects.Add(new Subject("МАТЕМАТИКА САУАТТЫЛЫҒЫ", "АЙҚЫН ОЙЛАУ", "Мәселелерді шешу, логикалық ойлау және сандық талдау дағдыларын дамыту.", "ЛОГИКАЛЫҚ ЖОЛ"));
-            if (quantitySubjects.Contains("ОҚУ САУАТТЫЛЫҒЫ"))
+            if (learnerSubjects.Contains("ОҚУ САУАТТЫЛЫҒЫ"))
                 subjects.Add(new Subject("ОҚУ САУАТТЫЛЫҒЫ", "ТҮСІНУ ЖӘНЕ ТАЛДАУ", "Мәтіндерді оқу, түсіну, интерпретациялау дағдыларын жетілдіру.", "ТІЛДІК ЖОЛ"));
-            if (quantitySubjects.Contains("ҚАЗАҚСТАН ТАРИХЫ"))
+            if (learnerSubjects.Contains("ҚАЗАҚСТАН ТАРИХЫ"))
                 subjects.Add(new Subject("ҚАЗАҚСТАН ТАРИХЫ", "ТАРИХИ ТАНЫМ", "Қазақстанның маңызды тарихи оқиғаларын зерделеу.", "ТАРИХИ ЖОЛ"));
-            if (quantitySubjects.Contains("ИНФОРМАТИКА"))
+            if (learnerSubjects.Contains("ИНФОРМАТИКА"))
                 subjects.Add(new Subject("ИНФОРМАТИКА", "ЦИФРЛЫҚ САУАТТЫЛЫҚ", "Бағдарламалау, алгоритмдер және IT дағдыларын меңгеру.", "ЦИФРЛЫҚ ЖОЛ"));
-            if (quantitySubjects.Contains("МАТЕМАТИКА"))
+            if (learnerSubjects.Contains("МАТЕМАТИКА"))
                 subjects.Add(new Subject("МАТЕМАТИКА", "ТЕОРИЯ ЖӘНЕ ЕСЕП", "Математикалық ұғымдарды, формулаларды және есептерді шешуді үйрену.", "ҒЫЛЫМИ ЖОЛ"));
-            if (quantitySubjects.Contains("АЛГОРИТМИЗАЦИЯ"))
+            if (learnerSubjects.Contains("АЛГОРИТМИЗАЦИЯ"))
                 subjects.Add(new Subject("АЛГОРИТМИЗАЦИЯ", "РЕТТІК ЖҮЙЕ", "Ақпаратты құрылымдау, логикалық тізбектер құру және есептерді тиімді шешудің алгоритмдік тәсілдерін үйрену.", "ҚҰРЫЛЫМДЫ ЖОЛ"));
-            if (quantitySubjects.Contains("ЖОҒАРҒЫ МАТЕМАТИКА"))
+            if (learnerSubjects.Contains("ЖОҒАРҒЫ МАТЕМАТИКА"))
                 subjects.Add(new Subject("ЖОҒАРҒЫ МАТЕМАТИКА", "АБСТРАКТЫ ОЙЛАУ", "Математикалық талдау, кеңістіктік түсінік және күрделі математикалық модельдермен жұмыс істеуді меңгеру.", "АНАЛИТИКАЛЫҚ ЖОЛ"));
-            if (quantitySubjects.Contains("ҚАЗАҚ ТІЛІ"))
+            if (learnerSubjects.Contains("ҚАЗАҚ ТІЛІ"))
                 subjects.Add(new Subject("ҚАЗАҚ ТІЛІ", "ТІЛ МҰРАСЫ", "Қазақ тілінің құрылымы, стильдік ерекшеліктері және әдеби нормаларын терең меңгеру.", "ҰЛТТЫҚ ЖОЛ"));
-            if (quantitySubjects.Contains("АҒЫЛШЫН ТІЛІ"))
+            if (learnerSubjects.Contains("АҒЫЛШЫН ТІЛІ"))
                 subjects.Add(new Subject("АҒЫЛШЫН ТІЛІ", "ӘЛЕМДІК БАЙЛАНЫС", "Халықаралық коммуникация, сөздік қорды дамыту және тілдік кедергілерді жеңу дағдылары.", "ГЛОБАЛДЫ ЖОЛ"));
 
             // Subject lists are filled before InitializeComponent, but UpdateSubject and
@@ -83,7 +83,7 @@ namespace ENT
                             foreach (Match match in matches)
                             {
                                 string subject = match.Groups[1].Value;
-                                quantitySubjects.Add(subject);
+                                learnerSubjects.Add(subject);
                             }
                         }
                     }
@@ -126,8 +126,8 @@ namespace ENT
 
             string subjectTitle = SubjectTitle.Text;
             // Progress lists in the database are indexed by the subject's position in
-            // quantitySubjects, the order stored for the learner, not by position in subjects.
-            int subjectIndex = quantitySubjects.IndexOf(subjectTitle);
+            // learnerSubjects, the order stored for the learner, not by position in subjects.
+            int subjectIndex = learnerSubjects.IndexOf(subjectTitle);
 
             // The click may come from an element inside the button's template, so the visual tree
             // is walked up to the ColoredButton.
@@ -418,7 +418,7 @@ namespace ENT
                 if (passed && button.StyleType == ColoredButton.ButtonStyleType.Orange && button.TopLabel == currentTopLabel)
                 {
                     string subjectTitle = SubjectTitle.Text;
-                    int subjectIndex = quantitySubjects.IndexOf(subjectTitle);
+                    int subjectIndex = learnerSubjects.IndexOf(subjectTitle);
 
                     if (subjectIndex >= 0 && subjectIndex < levelList.Count)
                     {
@@ -433,7 +433,7 @@ namespace ENT
 
                             // Levels are stored as one comma-separated string in subject order,
                             // for example "3, 1, 7"; the list index must stay aligned with the
-                            // quantitySubjects index.
+                            // learnerSubjects index.
                             string updatedLevelValue = string.Join(", ", levelList);
 
                             using (MySqlCommand command = new MySqlCommand("SELECT theorycheck FROM tasks WHERE login = @login", db.GetConnection()))
@@ -447,7 +447,7 @@ namespace ENT
                                 // up to the subject count keeps the write at subjectIndex in
                                 // range.
                                 List<string> theoryCheckList = theoryCheckStr?.Split(',').Select(s => s.Trim()).ToList() ?? new List<string>();
-                                while (theoryCheckList.Count < quantitySubjects.Count)
+                                while (theoryCheckList.Count < learnerSubjects.Count)
                                 {
                                     theoryCheckList.Add("0");
                                 }
@@ -563,7 +563,7 @@ namespace ENT
 
             // Получаем название предмета и индекс
             string subjectTitle = SubjectTitle.Text;
-            int subjectIndex = quantitySubjects.IndexOf(subjectTitle);
+            int subjectIndex = learnerSubjects.IndexOf(subjectTitle);
 
             if (subjectIndex < 0)
                 return;
@@ -582,7 +582,7 @@ namespace ENT
                 {
                     List<string> theoryCheckList = theoryCheckStr.Split(',').Select(s => s.Trim()).ToList();
 
-                    while (theoryCheckList.Count < quantitySubjects.Count)
+                    while (theoryCheckList.Count < learnerSubjects.Count)
                     {
                         theoryCheckList.Add("0");
                     }
@@ -688,7 +688,7 @@ namespace ENT
         }
         private void Button_Click_2(object sender, RoutedEventArgs e)
         {
-            MessageBox.Show($"{SubjectTitle.Text}");
+            MessageBox.Show(SubjectTitle.Text);
         }
         private void LoadLevelsFromDB()
         {
@@ -732,63 +732,63 @@ namespace ENT
 
         private void GenerateButtons_Load()
         {
-            int subjectIndex = quantitySubjects.IndexOf(SubjectTitle.Text);
+            int subjectIndex = learnerSubjects.IndexOf(SubjectTitle.Text);
 
             // A subject with no stored level falls back to 25 lessons with lesson 1 current.
             if (subjectIndex < 0 || subjectIndex >= levelList.Count)
             {
                 TotalButtons = "25";
-                NumberButtons = "1";
+                CurrentButtonNumber = "1";
             }
             else if (SubjectTitle.Text == "МАТЕМАТИКА САУАТТЫЛЫҒЫ")
             {
                 TotalButtons = "25";
-                NumberButtons = levelList[subjectIndex].ToString();
+                CurrentButtonNumber = levelList[subjectIndex].ToString();
             }
             else if (SubjectTitle.Text == "ОҚУ САУАТТЫЛЫҒЫ")
             {
                 TotalButtons = "25";
-                NumberButtons = levelList[subjectIndex].ToString();
+                CurrentButtonNumber = levelList[subjectIndex].ToString();
             }
             else if (SubjectTitle.Text == "ҚАЗАҚСТАН ТАРИХЫ")
             {
                 TotalButtons = "25";
-                NumberButtons = levelList[subjectIndex].ToString();
+                CurrentButtonNumber = levelList[subjectIndex].ToString();
             }
             else if (SubjectTitle.Text == "МАТЕМАТИКА")
             {
                 TotalButtons = "30";
-                NumberButtons = levelList[subjectIndex].ToString();
+                CurrentButtonNumber = levelList[subjectIndex].ToString();
             }
             else if (SubjectTitle.Text == "ИНФОРМАТИКА")
             {
                 TotalButtons = "30";
-                NumberButtons = levelList[subjectIndex].ToString();
+                CurrentButtonNumber = levelList[subjectIndex].ToString();
             }
             else if (SubjectTitle.Text == "ҚАЗАҚ ТІЛІ")
             {
                 TotalButtons = "25";
-                NumberButtons = levelList[subjectIndex].ToString();
+                CurrentButtonNumber = levelList[subjectIndex].ToString();
             }
             else if (SubjectTitle.Text == "АҒЫЛШЫН ТІЛІ")
             {
                 TotalButtons = "25";
-                NumberButtons = levelList[subjectIndex].ToString();
+                CurrentButtonNumber = levelList[subjectIndex].ToString();
             }
             else if (SubjectTitle.Text == "ЖОҒАРҒЫ МАТЕМАТИКА")
             {
                 TotalButtons = "30";
-                NumberButtons = levelList[subjectIndex].ToString();
+                CurrentButtonNumber = levelList[subjectIndex].ToString();
             }
             else if (SubjectTitle.Text == "АЛГОРИТМИЗАЦИЯ")
             {
                 TotalButtons = "30";
-                NumberButtons = levelList[subjectIndex].ToString();
+                CurrentButtonNumber = levelList[subjectIndex].ToString();
             }
             else
             {
                 TotalButtons = "25";
-                NumberButtons = "1";
+                CurrentButtonNumber = "1";
             }
 
             ButtonsPanel.Children.Clear();
@@ -796,17 +796,17 @@ namespace ENT
             // Lessons before the level are green, the lesson equal to it is orange and later ones
             // are gray; with 25 lessons and level 4, lessons 1 to 3 are green, 4 is orange and 5
             // to 25 are gray.
-            if (int.TryParse(TotalButtons, out int totalButtonCount) && int.TryParse(NumberButtons, out int firstButtonNumber))
+            if (int.TryParse(TotalButtons, out int totalButtonCount) && int.TryParse(CurrentButtonNumber, out int currentButtonNumber))
             {
                 for (int i = 1; i <= totalButtonCount; i++)
                 {
                     ColoredButton.ButtonStyleType styleType;
 
-                    if (i == firstButtonNumber)
+                    if (i == currentButtonNumber)
                     {
                         styleType = ColoredButton.ButtonStyleType.Orange;
                     }
-                    else if (i < firstButtonNumber)
+                    else if (i < currentButtonNumber)
                     {
                         styleType = ColoredButton.ButtonStyleType.Green;
                     }
