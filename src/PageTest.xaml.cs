@@ -271,7 +271,7 @@ namespace ENT
                 string unansweredMessage = $"Сіз барлық сұраққа жауап бермедіңіз. Әлі {unansweredCount} сұраққа жауап берілмеді.\n";
 
                 MessageBox.Show(
-                    $"{unansweredMessage}",
+                    unansweredMessage,
                     "Барлық сұрақтарға жауап берілмеді",
                     MessageBoxButton.OK,
                     MessageBoxImage.Warning
@@ -357,7 +357,7 @@ namespace ENT
             }
 
             MessageBox.Show(
-                $"{resultMessage}",
+                resultMessage,
                 "Результат теста",
                 MessageBoxButton.OK,
                 MessageBoxImage.Information
