@@ -103,13 +103,13 @@ namespace ENT
         /// </summary>
         private void SetGlow(string colorCode)
         {
-            RadialGradientBrush radiobrush = new RadialGradientBrush();
+            RadialGradientBrush radialBrush = new RadialGradientBrush();
 
             // ConvertFromString throws on a malformed colour string; the codes passed in are fixed
             // #AARRGGBB literals.
-            radiobrush.GradientStops.Add(new GradientStop((Color)ColorConverter.ConvertFromString(colorCode), 0.0));
+            radialBrush.GradientStops.Add(new GradientStop((Color)ColorConverter.ConvertFromString(colorCode), 0.0));
 
-            radiobrush.GradientStops.Add(new GradientStop(Colors.Transparent, 0.7));
+            radialBrush.GradientStops.Add(new GradientStop(Colors.Transparent, 0.7));
         }
 
         private void MainButton_Click(object sender, RoutedEventArgs e)
