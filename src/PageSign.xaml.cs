@@ -65,14 +65,12 @@ namespace ENT
             {
                 try
                 {
-                    MySqlCommand cmd = new MySqlCommand("SELECT * FROM users_ent WHERE username = @username AND password = @password", db.GetConnection());
+                    MySqlCommand cmd = new MySqlCommand("SELECT * FROM users_ent WHERE username = @username", db.GetConnection());
                     cmd.Parameters.AddWithValue("@username", login);
-                    cmd.Parameters.AddWithValue("@password", password);
 
                     MySqlDataReader reader = cmd.ExecuteReader();
-                    if (reader.HasRows)
+                    if (reader.Read() && PasswordHash.Verify(password, reader["password"].ToString()))
                     {
-                        reader.Read();
                         DataStore.Username = login;
                         DataStore.FirstName = reader["first_name"].ToString();
                         DataStore.LastName = reader["last_name"].ToString();
@@ -216,7 +214,7 @@ namespace ENT
                     cmd.Parameters.AddWithValue("@lastName", lastName);
                     cmd.Parameters.AddWithValue("@program", program);
                     cmd.Parameters.AddWithValue("@username", login);
-                    cmd.Parameters.AddWithValue("@password", password);
+                    cmd.Parameters.AddWithValue("@password", PasswordHash.Hash(password));
 
                     int result = cmd.ExecuteNonQuery();
                     if (result > 0)
